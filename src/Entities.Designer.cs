@@ -471,6 +471,303 @@ namespace Bradevex.PowerShell
 
         #endregion
     }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SitecoreAnalyticsModel", Name="AutomationStates")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class AutomationStates : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Guid AutomationStateId
+        {
+            get
+            {
+                return _AutomationStateId;
+            }
+            set
+            {
+                this.ReportPropertyChanging("AutomationStateId");
+                this._AutomationStateId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("AutomationStateId");
+            }
+        }
+        private global::System.Guid _AutomationStateId;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SitecoreAnalyticsModel", Name="Campaigns")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class Campaigns : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Guid CampaignId
+        {
+            get
+            {
+                return _CampaignId;
+            }
+            set
+            {
+                this.ReportPropertyChanging("CampaignId");
+                this._CampaignId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("CampaignId");
+            }
+        }
+        private global::System.Guid _CampaignId;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SitecoreAnalyticsModel", Name="GeoIps")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class GeoIps : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Guid GeoIpId
+        {
+            get
+            {
+                return _GeoIpId;
+            }
+            set
+            {
+                this.ReportPropertyChanging("GeoIpId");
+                this._GeoIpId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("GeoIpId");
+            }
+        }
+        private global::System.Guid _GeoIpId;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SitecoreAnalyticsModel", Name="Locations")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class Locations : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Guid LocationId
+        {
+            get
+            {
+                return _LocationId;
+            }
+            set
+            {
+                this.ReportPropertyChanging("LocationId");
+                this._LocationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("LocationId");
+            }
+        }
+        private global::System.Guid _LocationId;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SitecoreAnalyticsModel", Name="PageEvents")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class PageEvents : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Guid PageEventId
+        {
+            get
+            {
+                return _PageEventId;
+            }
+            set
+            {
+                this.ReportPropertyChanging("PageEventId");
+                this._PageEventId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("PageEventId");
+            }
+        }
+        private global::System.Guid _PageEventId;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SitecoreAnalyticsModel", Name="Pages")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class Pages : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Guid PageId
+        {
+            get
+            {
+                return _PageId;
+            }
+            set
+            {
+                this.ReportPropertyChanging("PageId");
+                this._PageId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("PageId");
+            }
+        }
+        private global::System.Guid _PageId;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SitecoreAnalyticsModel", Name="Profiles")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class Profiles : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Guid ProfileId
+        {
+            get
+            {
+                return _ProfileId;
+            }
+            set
+            {
+                this.ReportPropertyChanging("ProfileId");
+                this._ProfileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ProfileId");
+            }
+        }
+        private global::System.Guid _ProfileId;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SitecoreAnalyticsModel", Name="VisitorTags")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class VisitorTags : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Guid VisitorTagId
+        {
+            get
+            {
+                return _VisitorTagId;
+            }
+            set
+            {
+                this.ReportPropertyChanging("VisitorTagId");
+                this._VisitorTagId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("VisitorTagId");
+            }
+        }
+        private global::System.Guid _VisitorTagId;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SitecoreAnalyticsModel", Name="Visits")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class Visits : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Guid VisitId
+        {
+            get
+            {
+                return _VisitId;
+            }
+            set
+            {
+                this.ReportPropertyChanging("VisitId");
+                this._VisitId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("VisitId");
+            }
+        }
+        private global::System.Guid _VisitId;
+
+        #endregion
+    }
 
     #endregion
 
