@@ -6,6 +6,30 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_AutomationStates_Visitors", "Visitors", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.Visitors), "AutomationStates", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.AutomationStates))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_PageEvents_Visitors", "Visitors", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.Visitors), "PageEvents", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.PageEvents))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_Pages_Visitors", "Visitors", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.Visitors), "Pages", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.Pages))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_Profiles_Visitors", "Visitors", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.Visitors), "Profiles", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.Profiles))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_VisitorTags_Visitors", "Visitors", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.Visitors), "VisitorTags", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.VisitorTags))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_Visits_Visitors", "Visitors", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.Visitors), "Visits", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.Visits))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_Visitors_VisitorClassification", "VisitorClassifications", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.VisitorClassifications), "Visitors", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.Visitors))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_Visitors_VisitorClassification1", "VisitorClassifications", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.VisitorClassifications), "Visitors", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.Visitors))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_Visits_Keywords", "Keywords", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.Keywords), "Visits", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.Visits))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_Visits_ReferringSites", "ReferringSites", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.ReferringSites), "Visits", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.Visits))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_Visits_TrafficTypes", "TrafficTypes", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.TrafficTypes), "Visits", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.Visits))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_Visits_UserAgents", "UserAgents", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.UserAgents), "Visits", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.Visits))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_ReferringSites_TrafficTypes", "TrafficTypes", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.TrafficTypes), "ReferringSites", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.ReferringSites))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_UserAgents_VisitorClassification", "VisitorClassifications", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.VisitorClassifications), "UserAgents", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.UserAgents))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_GeoIps_VisitorClassification", "VisitorClassifications", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.VisitorClassifications), "GeoIps", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.GeoIps))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_Locations_VisitorClassification", "VisitorClassifications", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.VisitorClassifications), "Locations", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.Locations))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_Automation_Campaign", "Campaigns", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.Campaigns), "Automations", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.Automations))]
+[assembly: EdmRelationshipAttribute("SitecoreAnalyticsModel", "FK_MarketingAutomationStates_MarketingAutomations", "Automations", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Bradevex.PowerShell.Automations), "AutomationStates", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Bradevex.PowerShell.AutomationStates))]
+
+#endregion
+
 namespace Bradevex.PowerShell
 {
     #region Entities
