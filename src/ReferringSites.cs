@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
-using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
